@@ -114,7 +114,7 @@ namespace INT_Enjoy
                 TextBox41.Text = receivedData.Substring(11, 1);
                 TextBox42.Text = receivedData.Substring(13, 1);
             }
-            if (receivedData.StartsWith("NOW") && receivedData.Length >= 65)
+            if (receivedData.StartsWith("NOW") && receivedData.Length >= 65 && receivedData.Split('*').Length >= 12)
             {
                 var str = receivedData.Split('*');
                 TextBox43.Text = str[1];

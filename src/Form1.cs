@@ -1320,12 +1320,22 @@ namespace INT_Enjoy
 		
 		private void btnConnect_Click(object sender, EventArgs e)
 		{
-			SerialPort1.PortName = cmbPort.Text;
-			SerialPort1.BaudRate = Conversions.ToInteger(cmbBaud.Text);
-			SerialPort1.Parity = Parity.None;
-			SerialPort1.StopBits = StopBits.One;
-			SerialPort1.DataBits = 8;
-			SerialPort1.Open();
+			try
+			{
+				SerialPort1.PortName = cmbPort.Text;
+				SerialPort1.BaudRate = Conversions.ToInteger(cmbBaud.Text);
+				SerialPort1.Parity = Parity.None;
+				SerialPort1.StopBits = StopBits.One;
+				SerialPort1.DataBits = 8;
+				SerialPort1.Open();
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
+				ProjectData.ClearProjectError();
+				return;
+			}
 			btnConnect.Enabled = false;
 			btnDisconnect.Enabled = true;
 			btnSend.Enabled = true;

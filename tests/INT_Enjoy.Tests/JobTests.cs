@@ -104,6 +104,15 @@ namespace INT_Enjoy.Tests
 		public void Connect_enables_the_commands_and_Disconnect_disables_them()
 		{
 			Control[] commands = { form.btnDisconnect, form.btnSend, form.Button2, form.Button3, form.Button4, form.Button5, form.Button6, form.Button10, form.GroupBox1, form.TabControl1, form.TabControl2, form.CheckBox1 };
+			var shown = "";
+			using (var closer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true })
+			{
+				closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(open => open != form).ToList().ForEach(box => { shown = box.Text; box.Close(); });
+				Connect("/dev/unplugged");
+			}
+			Assert.NotEqual("", shown);
+			Assert.True(form.btnConnect.Enabled);
+			Assert.Equal("Connection: OFF", form.Label52.Text);
 			Connect();
 			Assert.All(commands, control => Assert.True(control.Enabled));
 			Assert.False(form.btnConnect.Enabled);
@@ -273,7 +282,7 @@ namespace INT_Enjoy.Tests
 				line.Send(gc.Substring(0, 99));
 				WaitFor(() => form.rtbReceived.Text != "");
 				Assert.All(Config1, box => Assert.Equal("", box.Text));
-				foreach (var reply in new[] { gc.Substring(0, 115), "GS*1*22*33333*444444*5555*666666*77777*8*999", "GO*1*2*3*4*5", "NOW*1*2*3*4*5*6*7*8*9*10*1".PadRight(64, '0') })
+				foreach (var reply in new[] { gc.Substring(0, 115), "GS*1*22*33333*444444*5555*666666*77777*8*999", "GO*1*2*3*4*5", "NOW*1*2*3*4*5*6*7*8*9*10*1".PadRight(64, '0'), "NOW*1*2*3*4*5*6*7*8*9*10".PadRight(65, '0') })
 				{
 					line.Send(reply);
 					WaitFor(() => form.rtbReceived.Text.EndsWith(reply));
