@@ -1,7 +1,6 @@
 #pragma warning disable IDE1006 // Naming Styles
 using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -418,106 +417,6 @@ namespace INT_Enjoy
         private void Button33_Click(object sender, EventArgs e)
         {
             SerialPort1.Write("P6" + TextBox64.Text + "#");
-        }
-    }
-
-    namespace My.Resources
-    {
-        [DebuggerNonUserCode()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-        [global::Microsoft.VisualBasic.CompilerServices.StandardModule]
-        [global::Microsoft.VisualBasic.HideModuleName()]
-        internal sealed class Resources
-        {
-            private static global::System.Resources.ResourceManager resourceMan;
-            private static global::System.Globalization.CultureInfo resourceCulture;
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-            internal static global::System.Resources.ResourceManager ResourceManager
-            {
-                get
-                {
-                    if (object.ReferenceEquals(resourceMan, null))
-                    {
-                        var temp = new global::System.Resources.ResourceManager("INT_Enjoy.Resources", typeof(Resources).Assembly);
-                        resourceMan = temp;
-                    }
-
-                    return resourceMan;
-                }
-            }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-            internal static global::System.Globalization.CultureInfo Culture
-            {
-                get
-                {
-                    return resourceCulture;
-                }
-
-                set
-                {
-                    resourceCulture = value;
-                }
-            }
-        }
-    }
-}
-namespace INT_Enjoy.My
-{
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
-    {
-        private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
-        private static MySettings defaultInstance = (MySettings)global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings());
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        private static void AutoSaveSettings(object sender, global::System.EventArgs e)
-        {
-            if (MyProject.Application.SaveMySettingsOnExit)
-            {
-                MySettingsProperty.Settings.Save();
-            }
-        }
-
-        public static MySettings Default
-        {
-            get
-            {
-                object lockObject = addedHandlerLockObject;
-                if (!addedHandler)
-                {
-                    lock (lockObject)
-                    {
-                        if (!addedHandler)
-                        {
-                            MyProject.Application.Shutdown += AutoSaveSettings;
-                            addedHandler = true;
-                        }
-                    }
-                }
-                return defaultInstance;
-            }
-        }
-    }
-}
-namespace INT_Enjoy.My
-{
-    [global::Microsoft.VisualBasic.CompilerServices.StandardModule]
-    [global::Microsoft.VisualBasic.HideModuleName()]
-    [DebuggerNonUserCode()]
-    internal sealed class MySettingsProperty
-    {
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
-        internal static MySettings Settings
-        {
-            get
-            {
-                return MySettings.Default;
-            }
         }
     }
 }
