@@ -144,15 +144,14 @@ namespace INT_Enjoy
         {
             try
             {
-                var Incoming = SerialPort1.ReadExisting();
-                return Incoming is null ? "nothing\r\n" : Incoming;
+                var incoming = SerialPort1.ReadExisting();
+                return incoming is null ? "nothing\r\n" : incoming;
             }
             catch (TimeoutException ex)
             {
                 ProjectData.SetProjectError(ex);
-                var result = "Error: Serial Port read timed out.";
                 ProjectData.ClearProjectError();
-                return result;
+                return "Error: Serial Port read timed out.";
             }
         }
 

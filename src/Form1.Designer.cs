@@ -9,7 +9,7 @@ namespace INT_Enjoy
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private Array ComPort;
+		private string[] ComPort;
 		private string receivedData;
 
 		private ComboBox _cmbPort;

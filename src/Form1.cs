@@ -1305,10 +1305,9 @@ namespace INT_Enjoy
 			cmbBaud.Items.Add(38400);
 			cmbBaud.Items.Add(57600);
 			cmbBaud.Items.Add(115200);
-			int x = 0;
-			for (x = 0; x <= Information.UBound(ComPort, 1); x++)
+			for (int x = 0; x <= Information.UBound(ComPort, 1); x++)
 			{
-				cmbPort.Items.Add(RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(ComPort, new object[] {x}, null)));
+				cmbPort.Items.Add(ComPort[x]);
 			}
 			if (cmbPort.Items.Count > 0)
 			{
@@ -1332,7 +1331,7 @@ namespace INT_Enjoy
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
 				ProjectData.ClearProjectError();
 				return;
 			}
@@ -1393,7 +1392,7 @@ namespace INT_Enjoy
 			}
 			else
 			{
-				Interaction.MsgBox("Valid only if port is Closed", MsgBoxStyle.Critical, null);
+				Interaction.MsgBox("Valid only if port is Closed", MsgBoxStyle.Critical);
 			}
 		}
 	}

@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace INT_Enjoy.My
 {
@@ -8,7 +7,7 @@ namespace INT_Enjoy.My
     internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
     {
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
         private static MySettings defaultInstance = (MySettings)global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings());
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -25,10 +24,9 @@ namespace INT_Enjoy.My
         {
             get
             {
-                object lockObject = addedHandlerLockObject;
                 if (!addedHandler)
                 {
-                    lock (lockObject)
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {

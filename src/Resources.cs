@@ -18,8 +18,7 @@ namespace INT_Enjoy.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new global::System.Resources.ResourceManager("INT_Enjoy.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("INT_Enjoy.Resources", typeof(Resources).Assembly);
                 }
 
                 return resourceMan;
