@@ -27,7 +27,7 @@ namespace INT_Enjoy
         {
             receivedData = ReceiveSerialData();
             rtbReceived.Text = rtbReceived.Text + receivedData;
-            string dummy = "";
+            string nextRow = "";
 
             if (receivedData.StartsWith("GC1") && receivedData.Length >= 100)
             {
@@ -41,34 +41,34 @@ namespace INT_Enjoy
                 TextBox8.Text = receivedData.Substring(30, 1);
                 TextBox9.Text = receivedData.Substring(32, 2);
                 TextBox60.Text = receivedData.Substring(35, 3);
-                dummy = receivedData.Substring(39, 38);
+                nextRow = receivedData.Substring(39, 38);
             }
-            if (dummy.StartsWith("GC2"))
+            if (nextRow.StartsWith("GC2"))
             {
-                TextBox18.Text = dummy.Substring(4, 10);
-                TextBox17.Text = dummy.Substring(15, 1);
-                TextBox16.Text = dummy.Substring(17, 2);
-                TextBox15.Text = dummy.Substring(20, 2);
-                TextBox14.Text = dummy.Substring(23, 1);
-                TextBox13.Text = dummy.Substring(25, 1);
-                TextBox12.Text = dummy.Substring(27, 2);
-                TextBox11.Text = dummy.Substring(30, 1);
-                TextBox10.Text = dummy.Substring(32, 2);
-                TextBox61.Text = dummy.Substring(35, 3);
-                dummy = receivedData.Length >= 116 ? receivedData.Substring(78, 38) : "";
+                TextBox18.Text = nextRow.Substring(4, 10);
+                TextBox17.Text = nextRow.Substring(15, 1);
+                TextBox16.Text = nextRow.Substring(17, 2);
+                TextBox15.Text = nextRow.Substring(20, 2);
+                TextBox14.Text = nextRow.Substring(23, 1);
+                TextBox13.Text = nextRow.Substring(25, 1);
+                TextBox12.Text = nextRow.Substring(27, 2);
+                TextBox11.Text = nextRow.Substring(30, 1);
+                TextBox10.Text = nextRow.Substring(32, 2);
+                TextBox61.Text = nextRow.Substring(35, 3);
+                nextRow = receivedData.Length >= 116 ? receivedData.Substring(78, 38) : "";
             }
-            if (dummy.StartsWith("GC3"))
+            if (nextRow.StartsWith("GC3"))
             {
-                TextBox27.Text = dummy.Substring(4, 10);
-                TextBox26.Text = dummy.Substring(15, 1);
-                TextBox25.Text = dummy.Substring(17, 2);
-                TextBox24.Text = dummy.Substring(20, 2);
-                TextBox23.Text = dummy.Substring(23, 1);
-                TextBox22.Text = dummy.Substring(25, 1);
-                TextBox21.Text = dummy.Substring(27, 2);
-                TextBox20.Text = dummy.Substring(30, 1);
-                TextBox19.Text = dummy.Substring(32, 2);
-                TextBox62.Text = dummy.Substring(35, 3);
+                TextBox27.Text = nextRow.Substring(4, 10);
+                TextBox26.Text = nextRow.Substring(15, 1);
+                TextBox25.Text = nextRow.Substring(17, 2);
+                TextBox24.Text = nextRow.Substring(20, 2);
+                TextBox23.Text = nextRow.Substring(23, 1);
+                TextBox22.Text = nextRow.Substring(25, 1);
+                TextBox21.Text = nextRow.Substring(27, 2);
+                TextBox20.Text = nextRow.Substring(30, 1);
+                TextBox19.Text = nextRow.Substring(32, 2);
+                TextBox62.Text = nextRow.Substring(35, 3);
             }
 
             if (receivedData.StartsWith("GS") && receivedData.Length >= 45)
@@ -115,18 +115,18 @@ namespace INT_Enjoy
             }
             if (receivedData.StartsWith("NOW") && receivedData.Length >= 65 && receivedData.Split('*').Length >= 12)
             {
-                var str = receivedData.Split('*');
-                TextBox43.Text = str[1];
-                TextBox44.Text = str[2];
-                TextBox45.Text = str[3];
-                TextBox46.Text = str[4];
-                TextBox47.Text = str[5];
-                TextBox48.Text = str[6];
-                TextBox49.Text = str[7];
-                TextBox56.Text = str[8];
-                TextBox57.Text = Conversions.ToString(Conversion.Val(str[9]));
-                TextBox63.Text = str[10];
-                Label62.Text = str[11];
+                var fields = receivedData.Split('*');
+                TextBox43.Text = fields[1];
+                TextBox44.Text = fields[2];
+                TextBox45.Text = fields[3];
+                TextBox46.Text = fields[4];
+                TextBox47.Text = fields[5];
+                TextBox48.Text = fields[6];
+                TextBox49.Text = fields[7];
+                TextBox56.Text = fields[8];
+                TextBox57.Text = Conversions.ToString(Conversion.Val(fields[9]));
+                TextBox63.Text = fields[10];
+                Label62.Text = fields[11];
 
                 if (Label62.Text.StartsWith("1"))
                 {
