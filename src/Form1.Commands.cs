@@ -113,9 +113,8 @@ namespace INT_Enjoy
                 TextBox41.Text = receivedData.Substring(11, 1);
                 TextBox42.Text = receivedData.Substring(13, 1);
             }
-            if (receivedData.StartsWith("NOW") && receivedData.Length >= 65 && receivedData.Split('*').Length >= 12)
+            if (receivedData.StartsWith("NOW") && receivedData.Length >= 65 && receivedData.Split('*') is var fields && fields.Length >= 12)
             {
-                var fields = receivedData.Split('*');
                 TextBox43.Text = fields[1];
                 TextBox44.Text = fields[2];
                 TextBox45.Text = fields[3];
